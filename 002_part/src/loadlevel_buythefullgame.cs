@@ -1,0 +1,37 @@
+using UnityEngine;
+
+
+
+
+
+public class loadlevel_buythefullgame :MonoBehaviour
+{
+	
+	public string level;
+
+	public int scorenivel30;
+	public int scorebest30;
+
+	public GameObject CONGRA;
+	
+	public virtual void Start ()
+	{
+
+
+	}
+	
+	void Update ()
+	{
+
+		bool yes = true;
+		if ((GameObject.Find ("exito").light.enabled == yes)) {
+			CONGRA.gameObject.active = true;
+
+			scorenivel30 = PlayerPrefs.GetInt ("scorenivel30");
+			// Compares against the inspector field scorebest30, not the stored scorebest30 key.
+			if(scorenivel30 > scorebest30)
+				PlayerPrefs.SetInt("scorebest30",scorenivel30);
+
+			Application.LoadLevel (level);}
+	}
+}

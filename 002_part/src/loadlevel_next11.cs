@@ -1,0 +1,41 @@
+using UnityEngine;
+
+
+
+
+
+public class loadlevel_next11 : MonoBehaviour
+{
+	
+	public string level;
+	
+	public int scorenivel10;
+	public int scorebest10;
+
+	
+	public GameObject CONGRA;
+	
+	public virtual void Start ()
+	{
+
+
+	}
+	
+	void Update ()
+	{
+
+		bool yes = true;
+		if ((GameObject.Find ("exito").light.enabled == yes)) {
+			CONGRA.gameObject.active = true;
+
+			scorenivel10 = PlayerPrefs.GetInt ("scorenivel10");
+			// Compares against the inspector field scorebest10, not the stored key; level 11 is
+			// unlocked regardless.
+			if(scorenivel10 > scorebest10)
+				PlayerPrefs.SetInt("scorebest10",scorenivel10);
+			
+			PlayerPrefs.SetInt("unlocklevel11",1);
+
+			Application.LoadLevel (level);}
+	}
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+
+
+
+
+
+public class loadlevel_next15 : MonoBehaviour
+{
+	
+	public string level;
+	
+	public int scorenivel14;
+	public int scorebest14;
+	public GameObject CONGRA;
+	
+	public virtual void Start ()
+	{
+
+
+	}
+	
+	void Update ()
+	{
+
+		bool yes = true;
+		if ((GameObject.Find ("exito").light.enabled == yes)) {
+			CONGRA.gameObject.active = true;
+
+			scorenivel14 = PlayerPrefs.GetInt ("scorenivel14");
+			// Compares against the inspector field scorebest14, not the stored key; level 15 is
+			// unlocked regardless.
+			if(scorenivel14 > scorebest14)
+				PlayerPrefs.SetInt("scorebest14",scorenivel14);
+
+			PlayerPrefs.SetInt("unlocklevel15",1);
+
+			Application.LoadLevel (level);}
+	}
+}

@@ -1,0 +1,41 @@
+using UnityEngine;
+
+
+
+
+
+public class loadlevel_next19 :  MonoBehaviour
+{
+	
+	public string level;
+	
+	public int scorenivel18;
+	public int scorebest18;
+
+
+	public GameObject CONGRA;
+	
+	public virtual void Start ()
+	{
+
+
+	}
+	
+	void Update ()
+	{
+
+		bool yes = true;
+		if ((GameObject.Find ("exito").light.enabled == yes)) {
+			CONGRA.gameObject.active = true;
+
+			scorenivel18 = PlayerPrefs.GetInt ("scorenivel18");
+			// Compares against the inspector field scorebest18, not the stored key; level 19 is
+			// unlocked regardless.
+			if(scorenivel18 > scorebest18)
+				PlayerPrefs.SetInt("scorebest18",scorenivel18);
+
+			PlayerPrefs.SetInt("unlocklevel19",1);
+
+			Application.LoadLevel (level);}
+	}
+}

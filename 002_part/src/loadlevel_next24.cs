@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class loadlevel_next24 : MonoBehaviour
+{
+    public string level;
+    public int scorenivel23;
+    public int scorebest23;
+    public GameObject CONGRA;
+    public override void Start()
+    {
+    }
+
+    public override void Update()
+    {
+        bool @fixed = true;
+        // Checked every frame. Once the light on the object named exito is on, the level counts as
+        // won and the steps below run in this order.
+        if (GameObject.Find("exito").light.enabled == @fixed)
+        {
+            CONGRA.gameObject.active = true;
+            scorenivel23 = PlayerPrefs.GetInt("scorenivel23");
+            // A missing scorenivel23 key reads as 0, so no best score is stored then.
+            if (scorenivel23 > scorebest23)
+                PlayerPrefs.SetInt("scorebest23", scorenivel23);
+            PlayerPrefs.SetInt("unlocklevel24", 1);
+            Application.LoadLevel(level);
+        }
+    }
+
+    public override void Main()
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class loadlevel_next4 : MonoBehaviour
+{
+    public string level;
+    public int scorenivel3;
+    public int scorebest3;
+    public GameObject CONGRA;
+    public override void Start()
+    {
+    }
+
+    public override void Update()
+    {
+        bool @fixed = true;
+        // Checked every frame. Once the light on the object named exito is on, the level counts as
+        // won and the steps below run in this order.
+        if (GameObject.Find("exito").light.enabled == @fixed)
+        {
+            CONGRA.gameObject.active = true;
+            scorenivel3 = PlayerPrefs.GetInt("scorenivel3");
+            // A missing scorenivel3 key reads as 0, so no best score is stored then.
+            if (scorenivel3 > scorebest3)
+                PlayerPrefs.SetInt("scorebest3", scorenivel3);
+            PlayerPrefs.SetInt("unlocklevel4", 1);
+            Application.LoadLevel(level);
+        }
+    }
+
+    public override void Main()
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+
+public class loadlevel_portal : MonoBehaviour
+{
+	public string level;
+	public GameObject CONGRA;
+	
+	public virtual void Start ()
+	{
+
+
+	}
+	
+	void Update ()
+	{
+
+
+
+
+		bool yes = true;
+		// Checked every frame; once the exito2 light is on, the scene switches to level.
+		if ((GameObject.Find ("exito2").light.enabled == yes)) {
+			CONGRA.gameObject.renderer.active = true;
+			Time.timeScale = 0.2f;
+			Application.LoadLevel (level);}
+	}
+}

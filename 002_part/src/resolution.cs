@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class resolution : MonoBehaviour
+{
+    public int ancho;
+    public int alto;
+    public override void Start()
+    {
+    }
+
+    public override void Main()
+    {
+        // The true argument asks for full screen at ancho by alto pixels.
+        Screen.SetResolution(ancho, alto, true);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class rotating_surface : MonoBehaviour
+{
+    public GameObject bloque;
+    public override void OnTriggerEnter(Collider me)
+    {
+        GameObject player = GameObject.FindWithTag("Player");
+        // Copies the block parent's local rotation onto the player's parent once on entry. The
+        // tagged player must have a parent.
+        player.transform.parent.localRotation = bloque.transform.parent.localRotation;
+    }
+
+    public override void OnTriggerExit(Collider me)
+    {
+        GameObject player = GameObject.FindWithTag("Player");
+    }
+
+    public override void Main()
+    {
+    }
+}

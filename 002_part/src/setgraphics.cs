@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class setgraphics : MonoBehaviour
+{
+    public override void Start()
+    {
+        int qualityLevel = QualitySettings.GetQualityLevel();
+        // Only quality level 1 is raised to 2. Any other level is left as it is.
+        if (qualityLevel != 1)
+            return;
+        QualitySettings.SetQualityLevel(2, true);
+    }
+
+    public override void Update()
+    {
+    }
+
+    public override void Main()
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using UnityEngine;
+[Serializable]
+public class welldone : MonoBehaviour
+{
+    public Texture2D image_welldone;
+    public override void Start()
+    {
+    }
+
+    public override void Update()
+    {
+    }
+
+    public override void OnGUI()
+    {
+        // Draws the image as a borderless button over the middle of the screen. A click runs
+        // nothing.
+        if (GUI.Button(new Rect((float)(Screen.width / 6), (float)(Screen.height / 3), (float)(2 * Screen.width / 3), (float)(Screen.height / 2)), image_welldone, GUIStyle.none))
+        {
+        }
+    }
+
+    public override void Main()
+    {
+    }
+}
