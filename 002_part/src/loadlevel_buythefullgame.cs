@@ -28,7 +28,7 @@ public class loadlevel_buythefullgame :MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel30 = PlayerPrefs.GetInt ("scorenivel30");
-			// Compares against the inspector field scorebest30, not the stored scorebest30 key.
+			scorebest30 = PlayerPrefs.GetInt ("scorebest30");
 			if(scorenivel30 > scorebest30)
 				PlayerPrefs.SetInt("scorebest30",scorenivel30);
 

@@ -28,7 +28,8 @@ public class loadlevel_next10 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel9 = PlayerPrefs.GetInt ("scorenivel9");
-			// Compares against the inspector field scorebest9, not the stored key; level 10 is
+			scorebest9 = PlayerPrefs.GetInt ("scorebest9");
+			// Compares against the stored scorebest9 key; level 10 is
 			// unlocked regardless.
 			if(scorenivel9 > scorebest9)
 				PlayerPrefs.SetInt("scorebest9",scorenivel9);

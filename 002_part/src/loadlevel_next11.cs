@@ -29,7 +29,8 @@ public class loadlevel_next11 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel10 = PlayerPrefs.GetInt ("scorenivel10");
-			// Compares against the inspector field scorebest10, not the stored key; level 11 is
+			scorebest10 = PlayerPrefs.GetInt ("scorebest10");
+			// Compares against the stored scorebest10 key; level 11 is
 			// unlocked regardless.
 			if(scorenivel10 > scorebest10)
 				PlayerPrefs.SetInt("scorebest10",scorenivel10);

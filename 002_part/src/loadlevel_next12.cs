@@ -29,7 +29,8 @@ public class loadlevel_next12 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel11 = PlayerPrefs.GetInt ("scorenivel11");
-			// Compares against the inspector field scorebest11, not the stored key; level 12 is
+			scorebest11 = PlayerPrefs.GetInt ("scorebest11");
+			// Compares against the stored scorebest11 key; level 12 is
 			// unlocked regardless.
 			if(scorenivel11 > scorebest11)
 				PlayerPrefs.SetInt("scorebest11",scorenivel11);

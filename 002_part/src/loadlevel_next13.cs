@@ -28,7 +28,8 @@ public class loadlevel_next13 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel12 = PlayerPrefs.GetInt ("scorenivel12");
-			// Compares against the inspector field scorebest12, not the stored key; level 13 is
+			scorebest12 = PlayerPrefs.GetInt ("scorebest12");
+			// Compares against the stored scorebest12 key; level 13 is
 			// unlocked regardless.
 			if(scorenivel12 > scorebest12)
 				PlayerPrefs.SetInt("scorebest12",scorenivel12);

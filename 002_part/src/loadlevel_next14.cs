@@ -30,7 +30,8 @@ public class loadlevel_next14 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel13 = PlayerPrefs.GetInt ("scorenivel13");
-			// Compares against the inspector field scorebest13, not the stored key; level 14 is
+			scorebest13 = PlayerPrefs.GetInt ("scorebest13");
+			// Compares against the stored scorebest13 key; level 14 is
 			// unlocked regardless.
 			if(scorenivel13 > scorebest13)
 				PlayerPrefs.SetInt("scorebest13",scorenivel13);

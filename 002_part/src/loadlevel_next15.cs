@@ -27,7 +27,8 @@ public class loadlevel_next15 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel14 = PlayerPrefs.GetInt ("scorenivel14");
-			// Compares against the inspector field scorebest14, not the stored key; level 15 is
+			scorebest14 = PlayerPrefs.GetInt ("scorebest14");
+			// Compares against the stored scorebest14 key; level 15 is
 			// unlocked regardless.
 			if(scorenivel14 > scorebest14)
 				PlayerPrefs.SetInt("scorebest14",scorenivel14);

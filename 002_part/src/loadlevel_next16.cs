@@ -29,7 +29,8 @@ public class loadlevel_next16 :  MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel15 = PlayerPrefs.GetInt ("scorenivel15");
-			// Compares against the inspector field scorebest15, not the stored key; level 16 is
+			scorebest15 = PlayerPrefs.GetInt ("scorebest15");
+			// Compares against the stored scorebest15 key; level 16 is
 			// unlocked regardless.
 			if(scorenivel15 > scorebest15)
 				PlayerPrefs.SetInt("scorebest15",scorenivel15);

@@ -29,7 +29,8 @@ public class loadlevel_next17 :MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel16 = PlayerPrefs.GetInt ("scorenivel16");
-			// Compares against the inspector field scorebest16, not the stored key; level 17 is
+			scorebest16 = PlayerPrefs.GetInt ("scorebest16");
+			// Compares against the stored scorebest16 key; level 17 is
 			// unlocked regardless.
 			if(scorenivel16 > scorebest16)
 				PlayerPrefs.SetInt("scorebest16",scorenivel16);

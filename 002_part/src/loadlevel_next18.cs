@@ -29,7 +29,8 @@ public class loadlevel_next18 :MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel17 = PlayerPrefs.GetInt ("scorenivel17");
-			// Compares against the inspector field scorebest17, not the stored key; level 18 is
+			scorebest17 = PlayerPrefs.GetInt ("scorebest17");
+			// Compares against the stored scorebest17 key; level 18 is
 			// unlocked regardless.
 			if(scorenivel17 > scorebest17)
 				PlayerPrefs.SetInt("scorebest17",scorenivel17);

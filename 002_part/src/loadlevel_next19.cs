@@ -29,7 +29,8 @@ public class loadlevel_next19 :  MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel18 = PlayerPrefs.GetInt ("scorenivel18");
-			// Compares against the inspector field scorebest18, not the stored key; level 19 is
+			scorebest18 = PlayerPrefs.GetInt ("scorebest18");
+			// Compares against the stored scorebest18 key; level 19 is
 			// unlocked regardless.
 			if(scorenivel18 > scorebest18)
 				PlayerPrefs.SetInt("scorebest18",scorenivel18);

@@ -26,7 +26,8 @@ public class loadlevel_next2 : MonoBehaviour
 			CONGRA.gameObject.active = true;
 
 			scorenivel1 = PlayerPrefs.GetInt ("scorenivel1");
-			// Compares against the inspector field scorebest1, not the stored key; level 2 is
+			scorebest1 = PlayerPrefs.GetInt ("scorebest1");
+			// Compares against the stored scorebest1 key; level 2 is
 			// unlocked regardless of score.
 			if(scorenivel1 > scorebest1)
 				PlayerPrefs.SetInt("scorebest1",scorenivel1);

@@ -20,6 +20,7 @@ public class loadlevel_next20 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel19 = PlayerPrefs.GetInt("scorenivel19");
+            scorebest19 = PlayerPrefs.GetInt("scorebest19");
             // A missing scorenivel19 key reads as 0, so no best score is stored then.
             if (scorenivel19 > scorebest19)
                 PlayerPrefs.SetInt("scorebest19", scorenivel19);

@@ -20,6 +20,7 @@ public class loadlevel_next21 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel20 = PlayerPrefs.GetInt("scorenivel20");
+            scorebest20 = PlayerPrefs.GetInt("scorebest20");
             // A missing scorenivel20 key reads as 0, so no best score is stored then.
             if (scorenivel20 > scorebest20)
                 PlayerPrefs.SetInt("scorebest20", scorenivel20);

@@ -20,6 +20,7 @@ public class loadlevel_next22 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel21 = PlayerPrefs.GetInt("scorenivel21");
+            scorebest21 = PlayerPrefs.GetInt("scorebest21");
             // A missing scorenivel21 key reads as 0, so no best score is stored then.
             if (scorenivel21 > scorebest21)
                 PlayerPrefs.SetInt("scorebest21", scorenivel21);

@@ -20,6 +20,7 @@ public class loadlevel_next23 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel22 = PlayerPrefs.GetInt("scorenivel22");
+            scorebest22 = PlayerPrefs.GetInt("scorebest22");
             // A missing scorenivel22 key reads as 0, so no best score is stored then.
             if (scorenivel22 > scorebest22)
                 PlayerPrefs.SetInt("scorebest22", scorenivel22);

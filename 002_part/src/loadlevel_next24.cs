@@ -20,6 +20,7 @@ public class loadlevel_next24 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel23 = PlayerPrefs.GetInt("scorenivel23");
+            scorebest23 = PlayerPrefs.GetInt("scorebest23");
             // A missing scorenivel23 key reads as 0, so no best score is stored then.
             if (scorenivel23 > scorebest23)
                 PlayerPrefs.SetInt("scorebest23", scorenivel23);

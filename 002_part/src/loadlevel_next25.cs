@@ -20,6 +20,7 @@ public class loadlevel_next25 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel24 = PlayerPrefs.GetInt("scorenivel24");
+            scorebest24 = PlayerPrefs.GetInt("scorebest24");
             // A missing scorenivel24 key reads as 0, so no best score is stored then.
             if (scorenivel24 > scorebest24)
                 PlayerPrefs.SetInt("scorebest24", scorenivel24);

@@ -20,6 +20,7 @@ public class loadlevel_next26 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel25 = PlayerPrefs.GetInt("scorenivel25");
+            scorebest25 = PlayerPrefs.GetInt("scorebest25");
             // A missing scorenivel25 key reads as 0, so no best score is stored then.
             if (scorenivel25 > scorebest25)
                 PlayerPrefs.SetInt("scorebest25", scorenivel25);

@@ -20,6 +20,7 @@ public class loadlevel_next27 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel26 = PlayerPrefs.GetInt("scorenivel26");
+            scorebest26 = PlayerPrefs.GetInt("scorebest26");
             // A missing scorenivel26 key reads as 0, so no best score is stored then.
             if (scorenivel26 > scorebest26)
                 PlayerPrefs.SetInt("scorebest26", scorenivel26);

@@ -20,6 +20,7 @@ public class loadlevel_next28 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel27 = PlayerPrefs.GetInt("scorenivel27");
+            scorebest27 = PlayerPrefs.GetInt("scorebest27");
             // A missing scorenivel27 key reads as 0, so no best score is stored then.
             if (scorenivel27 > scorebest27)
                 PlayerPrefs.SetInt("scorebest27", scorenivel27);

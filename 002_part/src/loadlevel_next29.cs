@@ -20,6 +20,7 @@ public class loadlevel_next29 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel28 = PlayerPrefs.GetInt("scorenivel28");
+            scorebest28 = PlayerPrefs.GetInt("scorebest28");
             // A missing scorenivel28 key reads as 0, so no best score is stored then.
             if (scorenivel28 > scorebest28)
                 PlayerPrefs.SetInt("scorebest28", scorenivel28);

@@ -20,6 +20,7 @@ public class loadlevel_next3 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel2 = PlayerPrefs.GetInt("scorenivel2");
+            scorebest2 = PlayerPrefs.GetInt("scorebest2");
             // A missing scorenivel2 key reads as 0, so no best score is stored then.
             if (scorenivel2 > scorebest2)
                 PlayerPrefs.SetInt("scorebest2", scorenivel2);

@@ -20,6 +20,7 @@ public class loadlevel_next30 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel29 = PlayerPrefs.GetInt("scorenivel29");
+            scorebest29 = PlayerPrefs.GetInt("scorebest29");
             // A missing scorenivel29 key reads as 0, so no best score is stored then.
             if (scorenivel29 > scorebest29)
                 PlayerPrefs.SetInt("scorebest29", scorenivel29);

@@ -20,6 +20,7 @@ public class loadlevel_next4 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel3 = PlayerPrefs.GetInt("scorenivel3");
+            scorebest3 = PlayerPrefs.GetInt("scorebest3");
             // A missing scorenivel3 key reads as 0, so no best score is stored then.
             if (scorenivel3 > scorebest3)
                 PlayerPrefs.SetInt("scorebest3", scorenivel3);

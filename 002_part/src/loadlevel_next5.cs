@@ -20,6 +20,7 @@ public class loadlevel_next5 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel4 = PlayerPrefs.GetInt("scorenivel4");
+            scorebest4 = PlayerPrefs.GetInt("scorebest4");
             // A missing scorenivel4 key reads as 0, so no best score is stored then.
             if (scorenivel4 > scorebest4)
                 PlayerPrefs.SetInt("scorebest4", scorenivel4);

@@ -20,6 +20,7 @@ public class loadlevel_next6 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel5 = PlayerPrefs.GetInt("scorenivel5");
+            scorebest5 = PlayerPrefs.GetInt("scorebest5");
             // A missing scorenivel5 key reads as 0, so no best score is stored then.
             if (scorenivel5 > scorebest5)
                 PlayerPrefs.SetInt("scorebest5", scorenivel5);

@@ -20,6 +20,7 @@ public class loadlevel_next7 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel6 = PlayerPrefs.GetInt("scorenivel6");
+            scorebest6 = PlayerPrefs.GetInt("scorebest6");
             // A missing scorenivel6 key reads as 0, so no best score is stored then.
             if (scorenivel6 > scorebest6)
                 PlayerPrefs.SetInt("scorebest6", scorenivel6);

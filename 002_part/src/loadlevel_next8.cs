@@ -20,6 +20,7 @@ public class loadlevel_next8 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel7 = PlayerPrefs.GetInt("scorenivel7");
+            scorebest7 = PlayerPrefs.GetInt("scorebest7");
             // A missing scorenivel7 key reads as 0, so no best score is stored then.
             if (scorenivel7 > scorebest7)
                 PlayerPrefs.SetInt("scorebest7", scorenivel7);

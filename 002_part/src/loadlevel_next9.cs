@@ -20,6 +20,7 @@ public class loadlevel_next9 : MonoBehaviour
         {
             CONGRA.gameObject.active = true;
             scorenivel8 = PlayerPrefs.GetInt("scorenivel8");
+            scorebest8 = PlayerPrefs.GetInt("scorebest8");
             // A missing scorenivel8 key reads as 0, so no best score is stored then.
             if (scorenivel8 > scorebest8)
                 PlayerPrefs.SetInt("scorebest8", scorenivel8);
