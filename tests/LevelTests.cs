@@ -49,11 +49,15 @@ public class LevelTests : SceneTest
 	{
 		PlayerPrefs.SetInt ("scorebest1", 5);
 		PlayerPrefs.SetInt ("scorenivel1", score);
+		PlayerPrefs.SetInt ("scorebest20", 5);
+		PlayerPrefs.SetInt ("scorenivel20", score);
 		new GameObject ("exito").AddComponent<Light> ();
 		loadlevel_next2 exit = new GameObject ("exit").AddComponent<loadlevel_next2> ();
 		exit.CONGRA = new GameObject ("CONGRA");
+		new GameObject ("exit21").AddComponent<loadlevel_next21> ().CONGRA = new GameObject ("CONGRA21");
 		Engine.Step ();
 		Assert.Equal (best, PlayerPrefs.GetInt ("scorebest1"));
+		Assert.Equal (best, PlayerPrefs.GetInt ("scorebest20"));
 	}
 
 	[Fact]

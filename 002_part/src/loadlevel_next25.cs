@@ -7,11 +7,11 @@ public class loadlevel_next25 : MonoBehaviour
     public int scorenivel24;
     public int scorebest24;
     public GameObject CONGRA;
-    public override void Start()
+    public virtual void Start()
     {
     }
 
-    public override void Update()
+    public virtual void Update()
     {
         bool @fixed = true;
         // Checked every frame. Once the light on the object named exito is on, the level counts as
@@ -29,7 +29,7 @@ public class loadlevel_next25 : MonoBehaviour
         }
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

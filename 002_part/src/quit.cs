@@ -9,13 +9,13 @@ public class quit : MonoBehaviour
     /// Quits on mouse release only when Quit is ticked. Application.Quit has no effect inside the
     /// editor.
     /// </summary>
-    public override void OnMouseUp()
+    public virtual void OnMouseUp()
     {
         if (Quit)
             Application.Quit();
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

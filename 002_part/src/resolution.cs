@@ -5,11 +5,11 @@ public class resolution : MonoBehaviour
 {
     public int ancho;
     public int alto;
-    public override void Start()
+    public virtual void Start()
     {
     }
 
-    public override void Main()
+    public virtual void Main()
     {
         // The true argument asks for full screen at ancho by alto pixels.
         Screen.SetResolution(ancho, alto, true);

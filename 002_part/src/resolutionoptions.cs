@@ -7,19 +7,19 @@ public class resolutionoptions : MonoBehaviour
     public int ancho;
     public int alto;
     public int fontSize;
-    public override void Start()
+    public virtual void Start()
     {
         // Integer division runs before the cast, so 1024 gives 34 and 640 gives 21. FloorToInt
         // changes nothing.
         fontSize = Mathf.FloorToInt((float)(ancho / 30));
     }
 
-    public override void Update()
+    public virtual void Update()
     {
         fontSize = Mathf.FloorToInt((float)(ancho / 30));
     }
 
-    public override void OnGUI()
+    public virtual void OnGUI()
     {
         GUI.backgroundColor = Color.red;
         // Buttons sit at two thirds of the screen width, one fifth wide and one eighth tall, in
@@ -48,7 +48,7 @@ public class resolutionoptions : MonoBehaviour
         }
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 public class rotating_surface : MonoBehaviour
 {
     public GameObject bloque;
-    public override void OnTriggerEnter(Collider me)
+    public virtual void OnTriggerEnter(Collider me)
     {
         GameObject player = GameObject.FindWithTag("Player");
         // Copies the block parent's local rotation onto the player's parent once on entry. The
@@ -12,12 +12,12 @@ public class rotating_surface : MonoBehaviour
         player.transform.parent.localRotation = bloque.transform.parent.localRotation;
     }
 
-    public override void OnTriggerExit(Collider me)
+    public virtual void OnTriggerExit(Collider me)
     {
         GameObject player = GameObject.FindWithTag("Player");
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 [Serializable]
 public class setgraphics : MonoBehaviour
 {
-    public override void Start()
+    public virtual void Start()
     {
         int qualityLevel = QualitySettings.GetQualityLevel();
         // Only quality level 1 is raised to 2. Any other level is left as it is.
@@ -12,11 +12,11 @@ public class setgraphics : MonoBehaviour
         QualitySettings.SetQualityLevel(2, true);
     }
 
-    public override void Update()
+    public virtual void Update()
     {
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }

@@ -4,15 +4,15 @@ using UnityEngine;
 public class welldone : MonoBehaviour
 {
     public Texture2D image_welldone;
-    public override void Start()
+    public virtual void Start()
     {
     }
 
-    public override void Update()
+    public virtual void Update()
     {
     }
 
-    public override void OnGUI()
+    public virtual void OnGUI()
     {
         // Draws the image as a borderless button over the middle of the screen. A click runs
         // nothing.
@@ -21,7 +21,7 @@ public class welldone : MonoBehaviour
         }
     }
 
-    public override void Main()
+    public virtual void Main()
     {
     }
 }
