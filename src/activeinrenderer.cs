@@ -13,10 +13,8 @@ public class activeinrenderer : MonoBehaviour {
 
 	void Update () {
 	
-		bool active = true;
-		
 		// The timer runs only while the renderer is visible and restarts once hidden.
-		if(this.gameObject.renderer.active==active){
+		if(this.gameObject.renderer.active){
 			timer+=Time.deltaTime;
 			
 			if(timer>expires){

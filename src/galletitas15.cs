@@ -14,12 +14,10 @@ public class galletitas15 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel15 = PlayerPrefs.GetInt ("scorenivel15");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas16 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel16 = PlayerPrefs.GetInt ("scorenivel16");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas17 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel17 = PlayerPrefs.GetInt ("scorenivel17");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

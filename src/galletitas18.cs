@@ -14,12 +14,10 @@ public class galletitas18 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel18 = PlayerPrefs.GetInt ("scorenivel18");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas19 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel19 = PlayerPrefs.GetInt ("scorenivel19");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas2 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel2 = PlayerPrefs.GetInt ("scorenivel2");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas20 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel20 = PlayerPrefs.GetInt ("scorenivel20");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

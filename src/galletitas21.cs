@@ -14,12 +14,10 @@ public class galletitas21 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel21 = PlayerPrefs.GetInt ("scorenivel21");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

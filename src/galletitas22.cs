@@ -14,12 +14,10 @@ public class galletitas22 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel22 = PlayerPrefs.GetInt ("scorenivel22");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas23 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel23 = PlayerPrefs.GetInt ("scorenivel23");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

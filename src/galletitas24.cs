@@ -14,12 +14,10 @@ public class galletitas24 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel24 = PlayerPrefs.GetInt ("scorenivel24");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas25 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel25 = PlayerPrefs.GetInt ("scorenivel25");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas26 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel26 = PlayerPrefs.GetInt ("scorenivel26");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

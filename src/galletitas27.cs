@@ -14,12 +14,10 @@ public class galletitas27 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel27 = PlayerPrefs.GetInt ("scorenivel27");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

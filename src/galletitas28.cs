@@ -14,12 +14,10 @@ public class galletitas28 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel28 = PlayerPrefs.GetInt ("scorenivel28");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas29 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel29 = PlayerPrefs.GetInt ("scorenivel29");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

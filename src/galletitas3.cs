@@ -14,12 +14,10 @@ public class galletitas3 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel3 = PlayerPrefs.GetInt ("scorenivel3");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

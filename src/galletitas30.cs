@@ -14,12 +14,10 @@ public class galletitas30 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel30 = PlayerPrefs.GetInt ("scorenivel30");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas4 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel4 = PlayerPrefs.GetInt ("scorenivel4");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

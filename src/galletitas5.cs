@@ -14,12 +14,10 @@ public class galletitas5 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel5 = PlayerPrefs.GetInt ("scorenivel5");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas6 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel6 = PlayerPrefs.GetInt ("scorenivel6");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

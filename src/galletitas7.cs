@@ -14,12 +14,10 @@ public class galletitas7 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel7 = PlayerPrefs.GetInt ("scorenivel7");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas8 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel8 = PlayerPrefs.GetInt ("scorenivel8");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

@@ -14,12 +14,10 @@ public class galletitas9 : MonoBehaviour
 	{
 
 
-		bool yes = true;
-
 		scorenivel9 = PlayerPrefs.GetInt ("scorenivel9");
 	
 	
-		if (galleta.gameObject.activeInHierarchy == yes)
+		if (galleta.gameObject.activeInHierarchy)
 			ya = true;
 	
 		if (ya == true) {

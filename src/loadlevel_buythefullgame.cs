@@ -23,8 +23,7 @@ public class loadlevel_buythefullgame :MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel30 = PlayerPrefs.GetInt ("scorenivel30");

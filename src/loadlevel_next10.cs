@@ -23,8 +23,7 @@ public class loadlevel_next10 : MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel9 = PlayerPrefs.GetInt ("scorenivel9");

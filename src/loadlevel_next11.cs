@@ -24,8 +24,7 @@ public class loadlevel_next11 : MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel10 = PlayerPrefs.GetInt ("scorenivel10");

@@ -23,10 +23,9 @@ public class loadlevel_next14 : MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
 
 
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel13 = PlayerPrefs.GetInt ("scorenivel13");

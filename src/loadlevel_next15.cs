@@ -22,8 +22,7 @@ public class loadlevel_next15 : MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel14 = PlayerPrefs.GetInt ("scorenivel14");

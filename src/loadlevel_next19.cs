@@ -24,8 +24,7 @@ public class loadlevel_next19 :  MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel18 = PlayerPrefs.GetInt ("scorenivel18");

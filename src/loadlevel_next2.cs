@@ -21,8 +21,7 @@ public class loadlevel_next2 : MonoBehaviour
 	void Update ()
 	{
 
-		bool yes = true;
-		if ((GameObject.Find ("exito").light.enabled == yes)) {
+		if (GameObject.Find ("exito").light.enabled) {
 			CONGRA.gameObject.active = true;
 
 			scorenivel1 = PlayerPrefs.GetInt ("scorenivel1");

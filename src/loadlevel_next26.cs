@@ -13,10 +13,9 @@ public class loadlevel_next26 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool @fixed = true;
         // Checked every frame. Once the light on the object named exito is on, the level counts as
         // won and the steps below run in this order.
-        if (GameObject.Find("exito").light.enabled == @fixed)
+        if (GameObject.Find("exito").light.enabled)
         {
             CONGRA.gameObject.active = true;
             scorenivel25 = PlayerPrefs.GetInt("scorenivel25");

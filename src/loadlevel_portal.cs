@@ -18,9 +18,8 @@ public class loadlevel_portal : MonoBehaviour
 
 
 
-		bool yes = true;
 		// Checked every frame; once the exito2 light is on, the scene switches to level.
-		if ((GameObject.Find ("exito2").light.enabled == yes)) {
+		if (GameObject.Find ("exito2").light.enabled) {
 			CONGRA.gameObject.renderer.active = true;
 			Time.timeScale = 0.2f;
 			Application.LoadLevel (level);}

@@ -14,10 +14,9 @@ public class loadobject : MonoBehaviour
 	public virtual void  OnMouseDown ( )
 	{
 		//DESACTIVADA
-		bool a = true;
 		// Acts only while objeto2 is visible. It moves visibility to objeto, so further clicks do
 		// nothing until objeto2 is shown again.
-		if (objeto2.gameObject.renderer.active == a)
+		if (objeto2.gameObject.renderer.active)
 		{
 			objeto.gameObject.renderer.active = true;
 			objeto2.gameObject.renderer.active = false;

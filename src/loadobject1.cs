@@ -15,10 +15,9 @@ public class loadobject1 : MonoBehaviour
 	public virtual void  OnMouseEnter ( )
 	{
 		//DESACTIVADA
-		bool a = true;
 		// Same swap as on click, but it happens on hover. The beep is heard only when objeto2 was
 		// visible, so repeated hovers stay silent.
-		if (objeto2.gameObject.renderer.active == a)
+		if (objeto2.gameObject.renderer.active)
 		{
 			objeto.gameObject.renderer.active = true;
 			objeto2.gameObject.renderer.active = false;
