@@ -9,14 +9,14 @@ public class resolutionoptions : MonoBehaviour
     public int fontSize;
     public virtual void Start()
     {
-        // Integer division runs before the cast, so 1024 gives 34 and 640 gives 21. FloorToInt
+        // Integer division comes first, so 1024 gives 34 and 640 gives 21. FloorToInt
         // changes nothing.
-        fontSize = Mathf.FloorToInt((float)(ancho / 30));
+        fontSize = Mathf.FloorToInt(ancho / 30);
     }
 
     public virtual void Update()
     {
-        fontSize = Mathf.FloorToInt((float)(ancho / 30));
+        fontSize = Mathf.FloorToInt(ancho / 30);
     }
 
     public virtual void OnGUI()
@@ -24,7 +24,7 @@ public class resolutionoptions : MonoBehaviour
         GUI.backgroundColor = Color.red;
         // Buttons sit at two thirds of the screen width, one fifth wide and one eighth tall, in
         // the second and third eighths of the height.
-        if (GUI.Button(new Rect((float)(2 * Screen.width / 3), (float)(Screen.height / 8), (float)(Screen.width / 5), (float)(Screen.height / 8)), "640x360"))
+        if (GUI.Button(new Rect(2 * Screen.width / 3, Screen.height / 8, Screen.width / 5, Screen.height / 8), "640x360"))
         {
             PlayerPrefs.SetInt("ancho", 640);
             PlayerPrefs.SetInt("alto", 360);
@@ -33,10 +33,10 @@ public class resolutionoptions : MonoBehaviour
             alto = PlayerPrefs.GetInt("alto");
             Screen.SetResolution(ancho, alto, true);
             resolution.gameObject.renderer.active = false;
-            fontSize = Mathf.FloorToInt((float)(ancho / 30));
+            fontSize = Mathf.FloorToInt(ancho / 30);
         }
         
-        if (GUI.Button(new Rect((float)(2 * Screen.width / 3), (float)(2 * Screen.height / 8), (float)(Screen.width / 5), (float)(Screen.height / 8)), "1024x600"))
+        if (GUI.Button(new Rect(2 * Screen.width / 3, 2 * Screen.height / 8, Screen.width / 5, Screen.height / 8), "1024x600"))
         {
             PlayerPrefs.SetInt("ancho", 1024);
             PlayerPrefs.SetInt("alto", 600);
@@ -44,7 +44,7 @@ public class resolutionoptions : MonoBehaviour
             alto = PlayerPrefs.GetInt("alto");
             Screen.SetResolution(ancho, alto, true);
             resolution.gameObject.renderer.active = false;
-            fontSize = Mathf.FloorToInt((float)(ancho / 30));
+            fontSize = Mathf.FloorToInt(ancho / 30);
         }
     }
 

@@ -16,7 +16,7 @@ public class welldone : MonoBehaviour
     {
         // Draws the image as a borderless button over the middle of the screen. A click runs
         // nothing.
-        if (GUI.Button(new Rect((float)(Screen.width / 6), (float)(Screen.height / 3), (float)(2 * Screen.width / 3), (float)(Screen.height / 2)), image_welldone, GUIStyle.none))
+        if (GUI.Button(new Rect(Screen.width / 6, Screen.height / 3, 2 * Screen.width / 3, Screen.height / 2), image_welldone, GUIStyle.none))
         {
         }
     }
