@@ -26,7 +26,7 @@ public class inactiveinrenderer1 : MonoBehaviour
 			timer = 0;
 		}
 		//PRIMERA
-		if (!(timer <= expires))
+		if (timer > expires)
 		{
 			// With expires 3 it shows again after just over 3 hidden seconds.
 			primera.gameObject.renderer.active = true;

@@ -13,7 +13,7 @@ public class loadattime : MonoBehaviour
 		timer += Time.deltaTime;
 		// The timer starts when the component loads and is never reset, so LoadLevel is called
 		// every frame past the delay.
-		if (!(timer <= delay))
+		if (timer > delay)
 		{
 			Application.LoadLevel(level);
 		}

@@ -54,17 +54,17 @@ public class opcionesmenuprinc : MonoBehaviour
 		{
 			// si is flipped, used, then flipped back, so a click never changes it. The panel gets
 			// the opposite of si. Update clears si while the menu is hidden.
-			si = !(si);
+			si = !si;
 			scores.gameObject.renderer.active = si;
 			menu.gameObject.renderer.active = false;
-			si = !(si);
+			si = !si;
 		}
 		//CREDITS MENU
 		if (GUI.Button(new Rect(Screen.width / 3, 4 * Screen.height / 6, Screen.width / 3, Screen.height / 9), "CREDITS"))
 		{
-			si = !(si);
+			si = !si;
 			creditos.gameObject.renderer.active = si;
-			si = !(si);
+			si = !si;
 		}
 		//DIMENSIONS
 		if (dimensions == 1)
