@@ -11,13 +11,13 @@ public class gravity : MonoBehaviour
 	
 	
 	//BORDE
-	public virtual void  OnTriggerEnter ( Collider me  )
+	public virtual void  OnTriggerEnter ( Collider other  )
 	{
 		//BORDE
 		Physics.gravity = new Vector3(0, 0.001F, 0);
 	}
 	
-	public virtual void  OnTriggerExit ( Collider me  )
+	public virtual void  OnTriggerExit ( Collider other  )
 	{
 		// Leaving the zone sets world gravity to 1 pointing up, for every rigidbody in the scene.
 		Physics.gravity = new Vector3(0, 1, 0);

@@ -4,7 +4,7 @@ using UnityEngine;
 public class rotating_surface : MonoBehaviour
 {
     public GameObject bloque;
-    public virtual void OnTriggerEnter(Collider me)
+    public virtual void OnTriggerEnter(Collider other)
     {
         GameObject player = GameObject.FindWithTag("Player");
         // Copies the block parent's local rotation onto the player's parent once on entry. The
@@ -12,7 +12,7 @@ public class rotating_surface : MonoBehaviour
         player.transform.parent.localRotation = bloque.transform.parent.localRotation;
     }
 
-    public virtual void OnTriggerExit(Collider me)
+    public virtual void OnTriggerExit(Collider other)
     {
         GameObject player = GameObject.FindWithTag("Player");
     }
