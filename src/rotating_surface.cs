@@ -14,7 +14,6 @@ public class rotating_surface : MonoBehaviour
 
     public virtual void OnTriggerExit(Collider other)
     {
-        GameObject player = GameObject.FindWithTag("Player");
     }
 
     public virtual void Main()
