@@ -48,7 +48,7 @@ public class cuentagalletas1 : MonoBehaviour
 		fontSize = Mathf.FloorToInt(Screen.width / 29);
 		GUI.skin.label.font = GUI.skin.button.font = GUI.skin.box.font = font;
 		//THE PLAYER GUI SCORE, ONLY TEXT
-		GUI.Label(new Rect(16 * Screen.width / 19, 8 * Screen.height / 10, Screen.width / 6, Screen.height / 8), ("Score " + scorenivel1) + "   Best " + scorebest1);
+		GUI.Label(new Rect(16 * Screen.width / 19, 8 * Screen.height / 10, Screen.width / 6, Screen.height / 8), "Score " + scorenivel1 + "   Best " + scorebest1);
 	}
 	
 	public virtual void  Main ( )

@@ -44,7 +44,7 @@ public class cuentagalletas21 : MonoBehaviour
 		fontSize = Mathf.FloorToInt(Screen.width / 29);
 		GUI.skin.label.font = GUI.skin.button.font = GUI.skin.box.font = font;
 		//THE PLAYER GUI SCORE, ONLY TEXT
-		GUI.Label(new Rect(15 * Screen.width / 19, 8 * Screen.height / 10, Screen.width / 6, Screen.height / 8), ("Score " + scorenivel21) + "   Best " + scorebest21);
+		GUI.Label(new Rect(15 * Screen.width / 19, 8 * Screen.height / 10, Screen.width / 6, Screen.height / 8), "Score " + scorenivel21 + "   Best " + scorebest21);
 	}
 	
 	public virtual void  Main ( )

@@ -12,7 +12,7 @@ public class menuprincipal : MonoBehaviour {
 	}
 	
 	public virtual void  OnMouseUp (){
-		if (!(string.IsNullOrEmpty (menu))) {
+		if (!string.IsNullOrEmpty (menu)) {
 			// Time.timeScale is global and survives scene loads, so a paused scale is reset before
 			// loading.
 			Time.timeScale = 1 ;
